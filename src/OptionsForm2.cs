@@ -1,0 +1,64 @@
+using System.ComponentModel;
+using System.Data;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+using TD.SandBar;
+
+namespace App
+{
+	public partial class OptionsForm2 : Form
+	{
+		/// <summary>
+		/// The data row whose value and option choice this dialog shows.
+		/// </summary>
+		internal DataRow Row;
+
+		private ButtonItem refreshButtonItem;
+
+		private ButtonItem setDefaultPermissionsButtonItem;
+
+		private ButtonItem cancelButtonItem;
+
+		private ButtonItem helpButtonItem;
+
+		private TD.SandBar.ToolBar toolBar;
+
+		private Label englishLabel;
+
+		private Label label;
+
+		private TextBox valueTextBox;
+
+		private Label label2;
+
+		private Label label3;
+
+		private RadioButton firstOptionRadioButton;
+
+		private RadioButton secondOptionRadioButton;
+
+		/// <summary>
+		/// Holds designer components; freed in Dispose only when disposing is true.
+		/// </summary>
+		private Container components;
+
+		private TimedValue conf = new TimedValue(EmbeddedKeys.bmk(1790));
+		public OptionsForm2()
+		{
+			this.InitializeComponent();
+		}
+
+		/// <summary>
+		/// Same disposal order as the other forms: components first, then the shared helper for the
+		/// form itself.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				ContainerDisposer.dlp(this.components);
+			}
+			FormDisposeHelper.eul(this, disposing);
+		}
+	}
+}
