@@ -17,11 +17,15 @@ namespace App
 		{
 			// With no argument the identifier comes from gl.dmt rather than being left null.
 			this.mId = gl.dmt();
+			DateTime now = SystemClock.dub();
+			this.mTimestamp = adj.fgv(ref now);
 		}
 
 		public TimedValue(string id)
 		{
 			this.mId = id;
+			DateTime now = SystemClock.dub();
+			this.mTimestamp = adj.fgv(ref now);
 		}
 
 		public string Value
