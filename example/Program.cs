@@ -29,7 +29,7 @@ namespace App
 						form.Row = form.IsNew ? table.NewRow() : table.Rows[int.Parse(args[2])];
 						if (form.ShowDialog() == DialogResult.OK)
 						{
-							if (form.Row.RowState != DataRowState.Deleted)
+							if (form.Row.RowState != DataRowState.Deleted && form.Row.RowState != DataRowState.Detached)
 							{
 								Console.WriteLine(string.Join(", ", form.Row.ItemArray));
 							}

@@ -11,7 +11,11 @@ namespace App
 		[Fact]
 		public void EveryFormShowsClosesAndEndsDisposed()
 		{
-			foreach (Form form in new Form[] { new EditRecordForm(), new ImportForm(), new KeypadForm(), new OptionsForm2() })
+			EditRecordForm edit = new EditRecordForm();
+			edit.Row = Tables.Records().Rows[0];
+			OptionsForm2 options = new OptionsForm2();
+			options.Row = Tables.Options().Rows[0];
+			foreach (Form form in new Form[] { edit, new ImportForm(), new KeypadForm(), options })
 			{
 				form.Show();
 				Assert.True(form.Visible);
