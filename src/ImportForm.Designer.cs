@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -30,8 +31,10 @@ namespace App
 			this.SuspendLayout();
 			this.toolBar.Items.AddRange(new ToolStripItem[] { this.permitButtonItem, this.setDefaultPermissionsButtonItem, this.cancelButtonItem });
 			this.permitButtonItem.Text = "Permit";
+			this.permitButtonItem.Click += new EventHandler(this.permitButtonItem_Click);
 			this.setDefaultPermissionsButtonItem.Text = "Set Default Permissions";
 			this.cancelButtonItem.Text = "Cancel";
+			this.cancelButtonItem.Click += new EventHandler(this.cancelButtonItem_Click);
 			this.sourceGroupBox.Controls.AddRange(new Control[] { this.firstSourceRadioButton, this.secondSourceRadioButton, this.sourceLabel, this.sourceTextBox, this.sourceBrowseButton });
 			this.sourceGroupBox.Location = new Point(12, 36);
 			this.sourceGroupBox.Size = new Size(420, 110);
@@ -50,6 +53,7 @@ namespace App
 			this.sourceTextBox.Size = new Size(250, 20);
 			this.sourceBrowseButton.Location = new Point(335, 58);
 			this.sourceBrowseButton.Text = "Browse...";
+			this.sourceBrowseButton.Click += new EventHandler(this.sourceBrowseButton_Click);
 			this.targetGroupBox.Controls.AddRange(new Control[] { this.targetLabel, this.targetTextBox, this.targetBrowseButton });
 			this.targetGroupBox.Location = new Point(12, 152);
 			this.targetGroupBox.Size = new Size(420, 60);
@@ -61,6 +65,7 @@ namespace App
 			this.targetTextBox.Size = new Size(250, 20);
 			this.targetBrowseButton.Location = new Point(335, 23);
 			this.targetBrowseButton.Text = "Browse...";
+			this.targetBrowseButton.Click += new EventHandler(this.targetBrowseButton_Click);
 			this.optionCheckBox.Location = new Point(12, 220);
 			this.optionCheckBox.Text = "Option";
 			this.progressBar.Location = new Point(12, 250);
