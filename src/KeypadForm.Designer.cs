@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -82,8 +83,11 @@ namespace App
 			this.toolBar.Items.AddRange(new ToolStripItem[] { this.ActionItem, this.ClearItem, this.CloseItem, this.clearButtonItem, this.setsButtonItem, this.helpButtonItem });
 			this.ActionItem.Text = "Action";
 			this.ClearItem.Text = "Clear";
+			this.ClearItem.Click += new EventHandler(this.clearItem_Click);
 			this.CloseItem.Text = "Close";
+			this.CloseItem.Click += new EventHandler(this.CloseItem_Click);
 			this.clearButtonItem.Text = "Clear Button";
+			this.clearButtonItem.Click += new EventHandler(this.clearItem_Click);
 			this.setsButtonItem.Text = "Sets";
 			this.helpButtonItem.Text = "Help";
 			Button[] keys = new Button[]
@@ -107,6 +111,7 @@ namespace App
 			{
 				keys[i].Location = new Point(12 + i % 8 * 96, 36 + i / 8 * 29);
 				keys[i].Size = new Size(90, 23);
+				keys[i].Click += new EventHandler(this.keyButton_Click);
 			}
 			this.saveButton.Text = "Save";
 			this.cancelButton.Text = "Cancel";

@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using TD.SandBar;
@@ -174,6 +175,26 @@ namespace App
 				ContainerDisposer.dlp(this.components);
 			}
 			FormDisposeHelper.eul(this, disposing);
+		}
+
+		/// <summary>
+		/// Adds the pressed key's text to Filter and shows Filter in statusLabel.
+		/// </summary>
+		private void keyButton_Click(object sender, EventArgs e)
+		{
+			this.Filter += ((Button)sender).Text;
+			this.statusLabel.Text = this.Filter;
+		}
+
+		private void clearItem_Click(object sender, EventArgs e)
+		{
+			this.Filter = "";
+			this.statusLabel.Text = this.Filter;
+		}
+
+		private void CloseItem_Click(object sender, EventArgs e)
+		{
+			this.DialogResult = DialogResult.OK;
 		}
 	}
 }
