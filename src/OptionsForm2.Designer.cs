@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,8 +26,10 @@ namespace App
 			this.SuspendLayout();
 			this.toolBar.Items.AddRange(new ToolStripItem[] { this.refreshButtonItem, this.setDefaultPermissionsButtonItem, this.cancelButtonItem, this.helpButtonItem });
 			this.refreshButtonItem.Text = "Refresh";
+			this.refreshButtonItem.Click += new EventHandler(this.refreshButtonItem_Click);
 			this.setDefaultPermissionsButtonItem.Text = "Set Default Permissions";
 			this.cancelButtonItem.Text = "Cancel";
+			this.cancelButtonItem.Click += new EventHandler(this.cancelButtonItem_Click);
 			this.helpButtonItem.Text = "Help";
 			this.englishLabel.Location = new Point(12, 36);
 			this.englishLabel.Text = "English";
@@ -47,6 +50,7 @@ namespace App
 			this.ClientSize = new Size(420, 190);
 			this.Controls.AddRange(new Control[] { this.englishLabel, this.label, this.valueTextBox, this.label2, this.firstOptionRadioButton, this.secondOptionRadioButton, this.label3, this.toolBar });
 			this.Text = "Options";
+			this.Load += new EventHandler(this.refreshButtonItem_Click);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

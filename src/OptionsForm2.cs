@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing.Imaging;
@@ -59,6 +60,22 @@ namespace App
 				ContainerDisposer.dlp(this.components);
 			}
 			FormDisposeHelper.eul(this, disposing);
+		}
+
+		/// <summary>
+		/// Shows Row's Value and checks the first option when Row's Option is true, else the second.
+		/// </summary>
+		private void refreshButtonItem_Click(object sender, EventArgs e)
+		{
+			bool option = Convert.ToBoolean(this.Row["Option"]);
+			this.valueTextBox.Text = this.Row["Value"].ToString();
+			this.firstOptionRadioButton.Checked = option;
+			this.secondOptionRadioButton.Checked = !option;
+		}
+
+		private void cancelButtonItem_Click(object sender, EventArgs e)
+		{
+			this.Close();
 		}
 	}
 }
