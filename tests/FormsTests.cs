@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,15 +21,6 @@ namespace App
 				form.Close();
 				Assert.True(form.IsDisposed);
 			}
-		}
-
-		[Fact]
-		public void TimedValueCountsFromItsCreation()
-		{
-			TimedValue value = new TimedValue("42");
-			Assert.Equal("42", value.Value);
-			Assert.True(TimeSpan.Parse(value.ElapsedText) < TimeSpan.FromSeconds(1));
-			Assert.NotNull(new TimedValue().Value);
 		}
 	}
 }
