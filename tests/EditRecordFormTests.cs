@@ -82,5 +82,17 @@ namespace App
 			}
 			Assert.Equal("", row["Password"]);
 		}
+
+		[Fact]
+		public void DeleteRemovesRowFromItsTable()
+		{
+			DataTable table = Tables.Records();
+			using (EditRecordForm form = Show(table.Rows[0], false))
+			{
+				Private.Get<ButtonItem>(form, "deleteButtonItem").PerformClick();
+				Assert.Equal(DialogResult.OK, form.DialogResult);
+			}
+			Assert.Equal(0, table.Rows.Count);
+		}
 	}
 }

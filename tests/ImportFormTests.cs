@@ -49,6 +49,20 @@ namespace App
 		}
 
 		[Fact]
+		public void SecondSourceImportsOneFile()
+		{
+			Directory.CreateDirectory(this.source);
+			string file = Path.Combine(this.source, "a.txt");
+			File.WriteAllText(file, "a");
+			File.WriteAllText(Path.Combine(this.source, "b.txt"), "b");
+			Private.Get<RadioButton>(this.form, "secondSourceRadioButton").Checked = true;
+			Private.Get<TextBox>(this.form, "sourceTextBox").Text = file;
+			Private.Get<ButtonItem>(this.form, "permitButtonItem").PerformClick();
+			Assert.Equal(new string[] { Path.Combine(this.target, "a.txt") }, Directory.GetFiles(this.target));
+			Assert.Equal(1, Private.Get<int>(this.form, "counter"));
+		}
+
+		[Fact]
 		public void MissingSourceIsToldAndNothingIsCopied()
 		{
 			Timer closer = new Timer();
