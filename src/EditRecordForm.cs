@@ -156,15 +156,15 @@ namespace App
 
 		/// <summary>
 		/// Disposes the designer components only when called from Dispose, then always hands off to
-		/// the shared form disposal helper.
+		/// the base form's Dispose.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
 			{
-				ComponentDisposer.ewh(this.components);
+				this.components.Dispose();
 			}
-			FormDisposeHelper.eul(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		private void EditRecordForm_Load(object sender, EventArgs e)

@@ -61,15 +61,15 @@ namespace App
 		}
 
 		/// <summary>
-		/// Frees designer components on explicit disposal, then defers to the shared form helper.
+		/// Frees designer components on explicit disposal, then defers to the base form.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
 			{
-				ContainerDisposer.dlp(this.components);
+				this.components.Dispose();
 			}
-			FormDisposeHelper.eul(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		/// <summary>

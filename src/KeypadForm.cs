@@ -165,16 +165,16 @@ namespace App
 		}
 
 		/// <summary>
-		/// Components are freed only on explicit disposal, while FormDisposeHelper.eul runs in both
+		/// Components are freed only on explicit disposal, while base.Dispose runs in both
 		/// cases.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
 			{
-				ContainerDisposer.dlp(this.components);
+				this.components.Dispose();
 			}
-			FormDisposeHelper.eul(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		/// <summary>

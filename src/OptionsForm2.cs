@@ -50,16 +50,16 @@ namespace App
 		}
 
 		/// <summary>
-		/// Same disposal order as the other forms: components first, then the shared helper for the
+		/// Same disposal order as the other forms: components first, then the base Dispose for the
 		/// form itself.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
 			{
-				ContainerDisposer.dlp(this.components);
+				this.components.Dispose();
 			}
-			FormDisposeHelper.eul(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		/// <summary>
