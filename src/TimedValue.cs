@@ -17,15 +17,13 @@ namespace App
 		{
 			// With no argument the identifier comes from gl.dmt rather than being left null.
 			this.mId = gl.dmt();
-			DateTime now = SystemClock.dub();
-			this.mTimestamp = adj.fgv(ref now);
+			this.mTimestamp = DateTime.Now.Ticks;
 		}
 
 		public TimedValue(string id)
 		{
 			this.mId = id;
-			DateTime now = SystemClock.dub();
-			this.mTimestamp = adj.fgv(ref now);
+			this.mTimestamp = DateTime.Now.Ticks;
 		}
 
 		public string Value
@@ -44,10 +42,9 @@ namespace App
 		{
 			get
 			{
-				DateTime now = SystemClock.dub();
 				// The timestamp is subtracted as ticks, so ElapsedText is the TimeSpan of that
 				// tick difference in its default string form.
-				return new TimeSpan(adj.fgv(ref now) - this.mTimestamp).ToString();
+				return new TimeSpan(DateTime.Now.Ticks - this.mTimestamp).ToString();
 			}
 		}
 	}
