@@ -11,7 +11,7 @@ namespace App
 		private string mId;
 		private long mTimestamp;
 		public string Title = agi.fmx();
-		public string Code = anp.gck(agi.fmx(), agi.fmx());
+		public string Code = agi.fmx() + agi.fmx();
 
 		public TimedValue()
 		{
