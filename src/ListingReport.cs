@@ -1,4 +1,3 @@
-using App;
 namespace App {
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
